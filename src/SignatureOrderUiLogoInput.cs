@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using GraphQL;
+using GraphQL.Client;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Abstractions.Websocket;
+using GraphQL.Client.Http;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+#pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended."
+#pragma warning disable 858 // Disable "CS0858 Using the generic type 'List<T>' requires 1 type arguments"
+
+namespace Lantaza.Signatures.Models
+{
+	/// <summary>
+	/// Logo input. src is required; href is optional.
+	/// </summary>
+	public class SignatureOrderUiLogoInput  
+	{
+		public string href { get; set; }
+	
+		[Newtonsoft.Json.JsonRequired]
+		[System.ComponentModel.DataAnnotations.Required]
+		public string src { get; set; }
+
+		/// <summary>
+		/// Always writes src, even when it is null. href is written only when not null. For
+		/// example, setting only src gives one entry; setting both gives two.
+		/// </summary>
+		public object GetInputObject()
+		{
+			IDictionary<string, object> result = new ExpandoObject();
+			foreach (var propertyInfo in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+			{
+				var value = propertyInfo.GetValue(this);
+				var defaultValue = propertyInfo.PropertyType.IsValueType ? Activator.CreateInstance(propertyInfo.PropertyType) : null;
+				if(propertyInfo.GetCustomAttributes(typeof(Newtonsoft.Json.JsonRequiredAttribute), false).Length > 0 || value != defaultValue)
+				{
+					result[propertyInfo.Name] = value;
+				}
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using GraphQL;
+using GraphQL.Client;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Abstractions.Websocket;
+using GraphQL.Client.Http;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+#pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended."
+#pragma warning disable 858 // Disable "CS0858 Using the generic type 'List<T>' requires 1 type arguments"
+
+namespace Lantaza.Signatures.Models
+{
+	/// <summary>
+	/// A tenant with its applications and webhook log.
+	/// </summary>
+	public class Tenant  
+	{
+		[Newtonsoft.Json.JsonProperty("applications")]
+		public List<Application> applications { get; set; }
+	
+		[Newtonsoft.Json.JsonProperty("id")]
+		public string id { get; set; }
+	
+		/// <summary>
+		/// CompositionTypeListConverter reads each log entry into its concrete WebhookInvocation
+		/// subtype.
+		/// </summary>
+		[Newtonsoft.Json.JsonProperty("webhookLogs")]
+		[Newtonsoft.Json.JsonConverter(typeof(Lantaza.Signatures.Models.CompositionTypeListConverter))]
+		public List<WebhookInvocation> webhookLogs { get; set; }
+	}
+}
