@@ -97,7 +97,7 @@ namespace Lantaza.Signatures.Tests
 		}
 
 		[Fact]
-		public void NullCompositionFieldsStayNull()
+		public void CompositionKeepsNullAndReadsATypeOutsideTheDeclaredOneAsTheDeclaredType()
 		{
 			var tenant = JsonConvert.DeserializeObject<Tenant>("""{"id": "t1", "webhookLogs": null}""");
 			Assert.Equal("t1", tenant.id);
