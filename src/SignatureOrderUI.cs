@@ -13,11 +13,11 @@ using Newtonsoft.Json;
 
 namespace Lantaza.Signatures.Models
 {
-/// <summary>
-/// UI settings as returned by the service. Unlike SignatoryUiInput, the flags and language are not
-/// nullable here.
-/// </summary>
-public class SignatureOrderUI  
+	/// <summary>
+	/// UI settings as returned by the service. Unlike SignatoryUiInput, the flags and language are not
+	/// nullable here.
+	/// </summary>
+	public class SignatureOrderUI  
 	{
 		/// <summary>
 		/// A missing flag reads as false, and a missing language reads as the enum's default value.
